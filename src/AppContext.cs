@@ -56,6 +56,7 @@ namespace CantLockThis
 		{
 			// Restores normal locking and sleep when the program closes.
 			Lockable.Stop();
+			TrayIcon.Dispose();
 		}
 	}
 }
