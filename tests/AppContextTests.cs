@@ -15,7 +15,8 @@ namespace CantLockThis.Tests
 		public void MenuTurnsLockingOffAndOn()
 		{
 			AppContext app = new AppContext();
-			Menu.MenuItemCollection items = ((Menu)typeof(AppContext).GetProperty("Menu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app)).MenuItems;
+			object Hidden(string name) => typeof(AppContext).GetProperty(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
+			Menu.MenuItemCollection items = ((Menu)Hidden("Menu")).MenuItems;
 			Assert.AreEqual(0x80000003, SetThreadExecutionState(0));
 			items[0].PerformClick();
 			Assert.AreEqual(0x80000000, SetThreadExecutionState(0));
@@ -26,6 +27,7 @@ namespace CantLockThis.Tests
 			items[0].PerformClick();
 			Application.Run(app);
 			Assert.AreEqual(0x80000000, SetThreadExecutionState(0));
+			Assert.IsNull(((NotifyIcon)Hidden("TrayIcon")).Icon);
 		}
 	}
 }
