@@ -10,7 +10,7 @@ namespace CantLockThis
 		public AppContext()
 		{
 			// Subscribing before InitializeComponent means any exit after Prevent still runs Stop.
-			Application.ApplicationExit += new EventHandler(Application_ApplicationExit);
+			Application.ApplicationExit += Application_ApplicationExit;
 			InitializeComponent();
 		}
 
