@@ -2,7 +2,7 @@ using System;
 
 namespace CantLockThis
 {
-	[FlagsAttribute]
+	[Flags]
 	public enum EXECUTION_STATE : uint
 	{
 		ES_AWAYMODE_REQUIRED = 0x00000040,
